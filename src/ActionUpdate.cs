@@ -1,0 +1,4 @@
+/// <summary>
+/// No arguments or result, so handlers keep their own state between calls.
+/// </summary>
+public delegate void ActionUpdate();
