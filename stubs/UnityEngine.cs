@@ -1,0 +1,4 @@
+// Stand-in for the Unity engine: only the namespace that SmallSave.cs names.
+namespace UnityEngine
+{
+}
